@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+
+
+
+
+namespace WpfApplication57
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}
